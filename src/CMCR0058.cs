@@ -12,6 +12,20 @@ namespace PRIDAVIO.Screen
 {
    public partial class CMCR0058 : AMSFScreen
    {
+       /// <summary>Pitch of the stacked 36px table rows.</summary>
+       private const int ROW_HEIGHT = 36;
+       /// <summary>Top of amsPanelControl3 inside amsLayoutControl2: its layout item starts at 224, panels sit 2px inside.</summary>
+       private const int ROW_BASE_Y = 226;
+
+       public CMCR0058()
+       {
+           InitializeComponent();
+       }
+
+       private void F2023_Load(object sender, System.EventArgs e)
+       {
+       }
+
        private void InitializeComponent()
        {
            this.components = new System.ComponentModel.Container();
