@@ -75,8 +75,8 @@ namespace PRIDAVIO.Screen
 			this.lblRow4.Title = "lblRow4";
 			this.tblWebID.AutoSize = true;
 			this.tblWebID.Columns.AddRange(new DevExpress.Utils.Layout.TablePanelColumn[] {
-			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 160F),
-			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.AutoSize, 100F)});
+			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 160F),
+			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 100F)});
 			this.tblWebID.Controls.Add(this.amsTable_ContentPanel6);
 			this.tblWebID.Controls.Add(this.lblRow3);
 			this.tblWebID.Dock = System.Windows.Forms.DockStyle.Top;
@@ -85,7 +85,7 @@ namespace PRIDAVIO.Screen
 			this.tblWebID.Location = new System.Drawing.Point(0, 144);
 			this.tblWebID.Name = "tblWebID";
 			this.tblWebID.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 36F)});
+			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 36F)});
 			this.tblWebID.Size = new System.Drawing.Size(1100, ROW_HEIGHT);
 			this.tblWebID.TabIndex = 10;
 			this.amsTable_ContentPanel6.Appearance.BackColor = System.Drawing.Color.White;
@@ -143,10 +143,10 @@ namespace PRIDAVIO.Screen
 			this.lblRow3.Title = "lblRow3";
 			this.tblLoginPwd1.AutoSize = true;
 			this.tblLoginPwd1.Columns.AddRange(new DevExpress.Utils.Layout.TablePanelColumn[] {
-			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 160F),
-			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.AutoSize, 100F),
-			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 160F),
-			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.AutoSize, 100F)});
+			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 160F),
+			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 100F),
+			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 160F),
+			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 100F)});
 			this.tblLoginPwd1.Controls.Add(this.amsTable_ContentPanel12);
 			this.tblLoginPwd1.Controls.Add(this.lblRow2_1);
 			this.tblLoginPwd1.Controls.Add(this.amsTable_ContentPanel8);
@@ -157,7 +157,7 @@ namespace PRIDAVIO.Screen
 			this.tblLoginPwd1.Location = new System.Drawing.Point(0, 108);
 			this.tblLoginPwd1.Name = "tblLoginPwd1";
 			this.tblLoginPwd1.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 36F)});
+			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 36F)});
 			this.tblLoginPwd1.Size = new System.Drawing.Size(1100, ROW_HEIGHT);
 			this.tblLoginPwd1.TabIndex = 9;
 			this.amsTable_ContentPanel12.Appearance.BackColor = System.Drawing.Color.White;
@@ -278,8 +278,8 @@ namespace PRIDAVIO.Screen
 			this.lblRow2.Title = "lblRow2";
 			this.tblSelectCert.AutoSize = true;
 			this.tblSelectCert.Columns.AddRange(new DevExpress.Utils.Layout.TablePanelColumn[] {
-			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 160F),
-			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.AutoSize, 100F)});
+			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 160F),
+			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 100F)});
 			this.tblSelectCert.Controls.Add(this.amsTable_ContentPanel5);
 			this.tblSelectCert.Controls.Add(this.lblRow1);
 			this.tblSelectCert.Dock = System.Windows.Forms.DockStyle.Top;
@@ -288,7 +288,7 @@ namespace PRIDAVIO.Screen
 			this.tblSelectCert.Location = new System.Drawing.Point(0, 72);
 			this.tblSelectCert.Name = "tblSelectCert";
 			this.tblSelectCert.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 36F)});
+			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 36F)});
 			this.tblSelectCert.Size = new System.Drawing.Size(1100, ROW_HEIGHT);
 			this.tblSelectCert.TabIndex = 8;
 			this.amsTable_ContentPanel5.Appearance.BackColor = System.Drawing.Color.White;
@@ -424,8 +424,8 @@ namespace PRIDAVIO.Screen
 			this.lblRow1.Title = "lblRow1";
 			this.tblLoginChose.AutoSize = true;
 			this.tblLoginChose.Columns.AddRange(new DevExpress.Utils.Layout.TablePanelColumn[] {
-			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 160F),
-			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.AutoSize, 100F)});
+			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 160F),
+			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 100F)});
 			this.tblLoginChose.Controls.Add(this.amsTable_ContentPanel4);
 			this.tblLoginChose.Controls.Add(this.amsTable_Title4);
 			this.tblLoginChose.Dock = System.Windows.Forms.DockStyle.Top;
@@ -434,7 +434,7 @@ namespace PRIDAVIO.Screen
 			this.tblLoginChose.Location = new System.Drawing.Point(0, ROW_HEIGHT);
 			this.tblLoginChose.Name = "tblLoginChose";
 			this.tblLoginChose.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 36F)});
+			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 36F)});
 			this.tblLoginChose.Size = new System.Drawing.Size(1100, ROW_HEIGHT);
 			this.tblLoginChose.TabIndex = 7;
 			this.amsTable_ContentPanel4.Appearance.BackColor = System.Drawing.Color.White;
@@ -538,8 +538,8 @@ namespace PRIDAVIO.Screen
 			this.amsTable_Title4.Title = "로그인 선택";
 			this.tblCompany.AutoSize = true;
 			this.tblCompany.Columns.AddRange(new DevExpress.Utils.Layout.TablePanelColumn[] {
-			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 160F),
-			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.AutoSize, 100F)});
+			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 160F),
+			new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 100F)});
 			this.tblCompany.Controls.Add(this.amsTable_ContentPanel3);
 			this.tblCompany.Controls.Add(this.lblRow8);
 			this.tblCompany.Dock = System.Windows.Forms.DockStyle.Top;
@@ -548,7 +548,7 @@ namespace PRIDAVIO.Screen
 			this.tblCompany.Location = new System.Drawing.Point(0, 0);
 			this.tblCompany.Name = "tblCompany";
 			this.tblCompany.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 36F)});
+			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 36F)});
 			this.tblCompany.Size = new System.Drawing.Size(1100, ROW_HEIGHT);
 			this.tblCompany.TabIndex = 6;
 			this.amsTable_ContentPanel3.Appearance.BackColor = System.Drawing.Color.White;

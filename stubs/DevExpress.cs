@@ -54,7 +54,7 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Layout
 {
-    public enum TablePanelEntityStyle { AutoSize, Absolute, Relative }
+    public enum TablePanelEntityStyle { Absolute, Relative }
 
     public class TablePanelColumn
     {
