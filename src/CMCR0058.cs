@@ -24,6 +24,29 @@ namespace PRIDAVIO.Screen
 
        private void F2023_Load(object sender, System.EventArgs e)
        {
+           this.multiPanel1.SelectedPage = this.Page_1;
+           this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
+           this.btnPrev.Click += new System.EventHandler(this.btnPrev_Click);
+       }
+
+       private void btnNext_Click(object sender, System.EventArgs e)
+       {
+           this.StepPage(1);
+       }
+
+       private void btnPrev_Click(object sender, System.EventArgs e)
+       {
+           this.StepPage(-1);
+       }
+
+       /// <summary>Shows the page that lies step pages away in multiPanel1's order; past either end the page stays.</summary>
+       private void StepPage(int step)
+       {
+           int index = this.multiPanel1.Controls.IndexOf(this.multiPanel1.SelectedPage) + step;
+           if (index >= 0 && index < this.multiPanel1.Controls.Count)
+           {
+               this.multiPanel1.SelectedPage = (AMS.Controls.Panels.AMSMultiPanelPage)this.multiPanel1.Controls[index];
+           }
        }
 
        private void InitializeComponent()

@@ -56,11 +56,17 @@ namespace AMS.Controls
         }
     }
 
-    /// <summary>A check box that shows Properties.Caption.</summary>
+    /// <summary>A check box that shows Properties.Caption, as wide as the caption where Properties.AutoWidth is set.</summary>
     public class AMSCheckBox : CheckBox
     {
         public AMS.Controls.Base.RepositoryItemAMSCheckEdit Properties { get; } = new AMS.Controls.Base.RepositoryItemAMSCheckEdit();
         public bool AutoSizeInLayoutControl { get; set; }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            AutoSize = Properties.AutoWidth;
+        }
 
         public override string Text
         {
@@ -258,7 +264,7 @@ namespace AMS.Controls.Layout
 
     /// <summary>
     /// Places each child in the cell that SetRow and SetColumn give it, less its Margin: absolute
-    /// columns and rows take their size as given, the others share the rest by their weights.
+    /// columns and rows take their size as given, relative ones share the rest by their weights.
     /// </summary>
     public class AMSTablePanel : AMSPanelControl
     {
@@ -399,15 +405,30 @@ namespace AMS.Controls.Panels
         public int Radius { get; set; }
     }
 
-    /// <summary>Shows one of its pages at a time, the first by default.</summary>
+    /// <summary>Shows one of its pages at a time, SelectedPage, the first by default.</summary>
     public class AMSMultiPanel : AMSPanelControl
     {
+        private AMSMultiPanelPage selectedPage;
+
         public AMSMultiPanel(IContainer container) : base(container) { }
+
+        public AMSMultiPanelPage SelectedPage
+        {
+            get => selectedPage;
+            set
+            {
+                selectedPage = value;
+                foreach (Control page in Controls)
+                {
+                    page.Visible = page == value;
+                }
+            }
+        }
 
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
-            e.Control.Visible = Controls.Count == 1;
+            SelectedPage = selectedPage ?? (AMSMultiPanelPage)e.Control;
         }
     }
 
