@@ -1,7 +1,6 @@
 // Stand-in for the DevExpress WinForms suite, which can't be had here: only the types and members
 // that the card registration screen uses, built on System.Windows.Forms. Editors, grids and layouts
 // that show something live in the AMS stand-ins; these types only carry the settings they read.
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
