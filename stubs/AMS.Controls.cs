@@ -51,7 +51,7 @@ namespace AMS.Controls
 
         public override Font Font
         {
-            get => Properties.Appearance.Options.UseFont ? Properties.Appearance.Font : base.Font;
+            get => Properties.Appearance.FontOr(base.Font);
             set => base.Font = value;
         }
     }
@@ -76,7 +76,7 @@ namespace AMS.Controls
 
         public override Font Font
         {
-            get => Properties.Appearance.Options.UseFont ? Properties.Appearance.Font : base.Font;
+            get => Properties.Appearance.FontOr(base.Font);
             set => base.Font = value;
         }
     }
@@ -99,7 +99,7 @@ namespace AMS.Controls
 
         public override Font Font
         {
-            get => Appearance.Options.UseFont ? Appearance.Font : base.Font;
+            get => Appearance.FontOr(base.Font);
             set => base.Font = value;
         }
     }
@@ -122,7 +122,7 @@ namespace AMS.Controls.Editors
 
         public override Font Font
         {
-            get => Properties.Appearance.Options.UseFont ? Properties.Appearance.Font : base.Font;
+            get => Properties.Appearance.FontOr(base.Font);
             set => base.Font = value;
         }
     }
@@ -178,7 +178,7 @@ namespace AMS.Controls.Grid
         {
             base.OnPaint(e);
             var header = MainView.Appearance.HeaderPanel;
-            var font = header.Options.UseFont ? header.Font : Font;
+            var font = header.FontOr(Font);
             var color = header.Options.UseForeColor ? header.ForeColor : ForeColor;
             int x = MainView.IndicatorWidth;
             foreach (var column in MainView.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))

@@ -40,6 +40,9 @@ namespace DevExpress.Utils
         public Font Font { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
+
+        /// <summary>Font where Options.UseFont is set, else the font given.</summary>
+        public Font FontOr(Font font) => Options.UseFont ? Font : font;
     }
 
     public class SerializableAppearanceObject : AppearanceObject { }
