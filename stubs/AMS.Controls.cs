@@ -127,19 +127,19 @@ namespace AMS.Controls.Editors
         }
     }
 
-    /// <summary>The secure keypad edit: accepts typed text up to TextMaxLength, masked for passwords.</summary>
+    /// <summary>The secure keypad edit: accepts typed text up to TextMaxLength, masked in either E2EDataType,
+    /// as the screen places it only in its password rows (tblLoginPwd1, tblLoginPwd2, tblHSM).</summary>
     public class AMSRaonTextEdit : TextBox
     {
         public enum _E2EDataTypeInfo { Password, PrivateRaonKeyBoard }
         public enum _EncInfo { None }
 
-        private _E2EDataTypeInfo e2eDataType;
-
-        public _E2EDataTypeInfo E2EDataType
+        public AMSRaonTextEdit()
         {
-            get => e2eDataType;
-            set { e2eDataType = value; PasswordChar = value == _E2EDataTypeInfo.Password ? '*' : '\0'; }
+            PasswordChar = '*';
         }
+
+        public _E2EDataTypeInfo E2EDataType { get; set; }
 
         public _EncInfo Enc { get; set; }
         public bool IsScrap { get; set; }
