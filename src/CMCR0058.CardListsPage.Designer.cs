@@ -1,12 +1,6 @@
 namespace PRIDAVIO.Screen
 {
-    using System.Drawing;
-    using System.Windows.Forms;
-    using AMS.Controls;
     using AMS.Common.Screen;
-    using FAF.Common.Data;
-
-    using FAF.Controls;
 
     /// <summary>
     /// <para>화면명 : CMCR0058</para>

@@ -1,8 +1,4 @@
-using AMS.Common;
 using System.Windows.Forms;
-using AMS.Controls;
-using DevExpress.XtraEditors;
-using DevExpress.Utils.Layout;
 
 namespace PRIDAVIO.Screen
 {

@@ -1,26 +1,4 @@
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using AMS.Common;
-using AMS.Common.Security;
-using IdentityManagement;
-using System.Collections.Generic;
-using System.Data.Common;
-using DevExpress.Utils;
-using DevExpress.XtraLayout;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrinting;
-using FAF.Common.Data;
-using FAF.Common;
-using FAF.Service;
-using FAF.Common.Session;
-using FAF.Common.Security;
-using AMS.Common.Security.Controls;
-using AMS.Common.Security.Controls.Events;
-using AMS.Common.MessageBox;
 using AMS.Common.Screen;
-using AMS.Properties;
-using AMS.Common.ComboBox;
 using FAF.Controls.Labels;
 namespace PRIDAVIO.Screen
 {

@@ -1,8 +1,4 @@
-using AMS.Common;
 using AMS.Common.Screen;
-using AMS.Controls;
-using AMS.Controls.Editors;
-using DevExpress.Utils.Layout;
 
 namespace PRIDAVIO.Screen
 {

@@ -1,14 +1,5 @@
-using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Xml.Serialization;
-
-
-using FAF.Common;
 using FAF.Controls.Labels;
-
-using AMS.Common;
-using AMS.Common.Dialogs;
-using AMS.Common.Controls;
 using AMS.Common.Screen;
 using System.Drawing;
 

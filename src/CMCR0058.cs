@@ -3,9 +3,6 @@
  * InitializeComponentPart2 to Part7 in order.
  */
 using AMS.Common.Screen;
-using FAF.Service;
-using System.Collections.Generic;
-using System.ComponentModel;
 
 
 namespace PRIDAVIO.Screen
