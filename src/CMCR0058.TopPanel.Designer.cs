@@ -165,7 +165,7 @@ namespace PRIDAVIO.Screen
             this.ScreenCode = "CMTR0058";
             this.ScreenDescription = "카드등록";
             this.ScreenName = "카드등록";
-            this.Load += new System.EventHandler(this.F2023_Load);
+            this.Load += new System.EventHandler(this.CMCR0058_Load);
             this.__BaseArea.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem12)).EndInit();

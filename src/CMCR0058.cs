@@ -19,7 +19,7 @@ namespace PRIDAVIO.Screen
            InitializeComponent();
        }
 
-       private void F2023_Load(object sender, System.EventArgs e)
+       private void CMCR0058_Load(object sender, System.EventArgs e)
        {
            this.multiPanel1.SelectedPage = this.Page_1;
            this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
