@@ -81,7 +81,7 @@ namespace PRIDAVIO.Screen
 			this.tblWebID.Location = new System.Drawing.Point(0, 144);
 			this.tblWebID.Name = "tblWebID";
 			this.tblWebID.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 36F)});
+			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, ROW_HEIGHT)});
 			this.tblWebID.Size = new System.Drawing.Size(1100, ROW_HEIGHT);
 			this.tblWebID.TabIndex = 10;
 			this.amsTable_ContentPanel6.Appearance.BackColor = System.Drawing.Color.White;
@@ -153,7 +153,7 @@ namespace PRIDAVIO.Screen
 			this.tblLoginPwd1.Location = new System.Drawing.Point(0, 108);
 			this.tblLoginPwd1.Name = "tblLoginPwd1";
 			this.tblLoginPwd1.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 36F)});
+			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, ROW_HEIGHT)});
 			this.tblLoginPwd1.Size = new System.Drawing.Size(1100, ROW_HEIGHT);
 			this.tblLoginPwd1.TabIndex = 9;
 			this.amsTable_ContentPanel12.Appearance.BackColor = System.Drawing.Color.White;
@@ -284,7 +284,7 @@ namespace PRIDAVIO.Screen
 			this.tblSelectCert.Location = new System.Drawing.Point(0, 72);
 			this.tblSelectCert.Name = "tblSelectCert";
 			this.tblSelectCert.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 36F)});
+			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, ROW_HEIGHT)});
 			this.tblSelectCert.Size = new System.Drawing.Size(1100, ROW_HEIGHT);
 			this.tblSelectCert.TabIndex = 8;
 			this.amsTable_ContentPanel5.Appearance.BackColor = System.Drawing.Color.White;
@@ -430,7 +430,7 @@ namespace PRIDAVIO.Screen
 			this.tblLoginChose.Location = new System.Drawing.Point(0, ROW_HEIGHT);
 			this.tblLoginChose.Name = "tblLoginChose";
 			this.tblLoginChose.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 36F)});
+			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, ROW_HEIGHT)});
 			this.tblLoginChose.Size = new System.Drawing.Size(1100, ROW_HEIGHT);
 			this.tblLoginChose.TabIndex = 7;
 			this.amsTable_ContentPanel4.Appearance.BackColor = System.Drawing.Color.White;
@@ -544,7 +544,7 @@ namespace PRIDAVIO.Screen
 			this.tblCompany.Location = new System.Drawing.Point(0, 0);
 			this.tblCompany.Name = "tblCompany";
 			this.tblCompany.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 36F)});
+			new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, ROW_HEIGHT)});
 			this.tblCompany.Size = new System.Drawing.Size(1100, ROW_HEIGHT);
 			this.tblCompany.TabIndex = 6;
 			this.amsTable_ContentPanel3.Appearance.BackColor = System.Drawing.Color.White;

@@ -102,7 +102,7 @@ namespace PRIDAVIO.Screen
 			this.tableLayoutGrid10.Location = new Point(0, 134);
 			this.tableLayoutGrid10.Name = "tableLayoutGrid10";
 			this.tableLayoutGrid10.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-				new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 36F)});
+				new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, ROW_HEIGHT)});
 			this.tableLayoutGrid10.Size = new Size(1100, ROW_HEIGHT);
 			this.tableLayoutGrid10.TabIndex = 6;
 			// 
@@ -190,7 +190,7 @@ namespace PRIDAVIO.Screen
 			this.tableLayoutGrid2.Location = new Point(0, 98);
 			this.tableLayoutGrid2.Name = "tableLayoutGrid2";
 			this.tableLayoutGrid2.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-				new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 36F)});
+				new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, ROW_HEIGHT)});
 			this.tableLayoutGrid2.Size = new Size(1100, ROW_HEIGHT);
 			this.tableLayoutGrid2.TabIndex = 5;
 			// 
@@ -456,7 +456,7 @@ namespace PRIDAVIO.Screen
 			this.tblHSM.Location = new Point(0, 216);
 			this.tblHSM.Name = "tblHSM";
 			this.tblHSM.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-				new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 36F)});
+				new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, ROW_HEIGHT)});
 			this.tblHSM.Size = new Size(1100, ROW_HEIGHT);
 			this.tblHSM.TabIndex = 13;
 			// 
@@ -618,7 +618,7 @@ namespace PRIDAVIO.Screen
 			this.tblLoginPwd2.Location = new Point(0, 180);
 			this.tblLoginPwd2.Name = "tblLoginPwd2";
 			this.tblLoginPwd2.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-				new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 36F)});
+				new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, ROW_HEIGHT)});
 			this.tblLoginPwd2.Size = new Size(1100, ROW_HEIGHT);
 			this.tblLoginPwd2.TabIndex = 11;
 			// 

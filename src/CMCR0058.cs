@@ -738,7 +738,7 @@ namespace PRIDAVIO.Screen
            this.tableLayoutGrid11.Location = new System.Drawing.Point(0, 170);
            this.tableLayoutGrid11.Name = "tableLayoutGrid11";
            this.tableLayoutGrid11.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 36F)});
+            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, ROW_HEIGHT)});
            this.tableLayoutGrid11.Size = new System.Drawing.Size(1100, ROW_HEIGHT);
            this.tableLayoutGrid11.TabIndex = 7;
            // 
