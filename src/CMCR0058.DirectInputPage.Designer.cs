@@ -39,7 +39,7 @@ namespace PRIDAVIO.Screen
             this.newCardPanel.TextVisible = false;
             this.newCardPanel.UseDefaultFont = false;
             #endregion
-            #region Page_0
+            #region Page_3
             //
             // amsBlankPanel4
             //
